@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class CrowdControlSingleton : MonoBehaviour {
+
+	public string priestState;
+}
